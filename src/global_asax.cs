@@ -1,0 +1,13 @@
+namespace ASP
+{
+    using System.Web.Mvc;
+    using System.Web.Routing;
+
+    public class global_asax : System.Web.HttpApplication
+    {
+        protected void Application_Start()
+        {
+            RouteTable.Routes.MapRoute("Default", "{controller}/{action}", new { controller = "Home", action = "Index" });
+        }
+    }
+}

@@ -1,0 +1,4 @@
+// Stand-in for System.Web.Optimization, which no registry here serves.
+namespace System.Web.Optimization
+{
+}
